@@ -32,7 +32,7 @@ public class UpdateTests
 			}
 			Assert.Equal("2.0", File.ReadAllText(adVersion).Trim());
 			Assert.Equal("2.0", File.ReadAllLines(Path.Combine(dir, "html", "list.txt"))[1]);
-			Assert.Contains("一查通", File.ReadAllText(Path.Combine(dir, "html", "adv.htm")));
+			Assert.Contains("新广告", File.ReadAllText(Path.Combine(dir, "html", "adv.htm")));
 		}
 		finally
 		{

@@ -1423,6 +1423,7 @@ namespace SolvaNix
 				}				
 				this.area.GetResult(this.textBox_areaCode.Text);
 			}
+			this.dataGrid_area.DataSource=null;
 			this.dataGrid_area.DataSource=this.area.ResultTable;
 		}
 
@@ -1558,6 +1559,7 @@ namespace SolvaNix
 				}				
 				this.post.GetResultByTel(this.textBox_postTel.Text);
 			}
+			this.dataGrid_post.DataSource=null;
 			this.dataGrid_post.DataSource=this.post.ResultTable;
 		}
 
@@ -1611,6 +1613,7 @@ namespace SolvaNix
 				return;
 			}
 			this.country.GetResult(this.radioButton_interCountry.Checked?this.textBox_interCountry.Text.Trim():this.textBox_interCode.Text.Trim(),this.radioButton_interCountry.Checked);
+			this.dataGrid_inter.DataSource=null;
 			this.dataGrid_inter.DataSource=this.country.ResultTable;
 		}
 
