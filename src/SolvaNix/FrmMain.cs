@@ -1224,6 +1224,7 @@ namespace SolvaNix
 			catch
 			{}
 			System.Threading.Thread mythread=new System.Threading.Thread(new System.Threading.ThreadStart(this.MyJoin));
+			mythread.IsBackground=true;
 			mythread.Start();
 		}
 
@@ -1629,8 +1630,8 @@ namespace SolvaNix
 				Uri myUrl = new Uri("http://www.querytool.example/try.htm");
 				System.Net.WebRequest myWeb = System.Net.WebRequest.Create(myUrl);
 				myWeb.Proxy = new System.Net.WebProxy("http://www.querytool.example/try.htm");
-				myWeb.GetResponse();//加载
-				this.axWebBrowser1.Navigate("http://www.querytool.example/html/adv.htm",ref o,ref o,ref o,ref o);
+				myWeb.GetResponse().Close();//加载
+				this.Invoke(new MethodInvoker(delegate{this.axWebBrowser1.Navigate("http://www.querytool.example/html/adv.htm",ref o,ref o,ref o,ref o);}));
 				
 				string filepath1Local=Application.StartupPath + @"\html\img\AdvVer.dll";	//Local广告版本
 				string filepath2Local=Application.StartupPath + @"\html\img\DataVer.dll";	//Local数据版本
@@ -1672,7 +1673,7 @@ namespace SolvaNix
 						string myfile=sr_temp.ReadLine();
 						while(myfile!=null)
 						{
-							string temp=myfile.Substring(myfile.LastIndexOf("/")+1);
+							string temp=myfile.Substring(myfile.LastIndexOfAny(new char[]{'/','\\'})+1);
 							//判断下载目录
 							string path=Application.StartupPath + (temp.EndsWith("htm")?@"\html\":@"\html\img\") +temp;
 							downloader.DownloadFile (myfile,path);

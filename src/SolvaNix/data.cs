@@ -199,26 +199,31 @@ namespace SolvaNix
 				Uri url = new Uri("http://www.dataupdate.example/try.htm"); 
 				WebRequest wreq = WebRequest.Create(url); 
 				wreq.Proxy=new System.Net.WebProxy("http://www.dataupdate.example/try.htm"); 
-				wreq.GetResponse(); 
+				wreq.GetResponse().Close(); 
 				WebClient wget = new WebClient();
 				string path = Application.StartupPath + "\\html\\kb.txt";
 				wget.DownloadFile ("http://www.dataupdate.example/html/kb.txt", path);
 				StreamReader objReader = new StreamReader(path);
 				string temp = objReader.ReadLine();
+				objReader.Close();
 				webLong = Convert.ToInt32(temp);
-				label1.Text = "正在下载数据库资料...";
-				this.Text = label1.Text;
-				progressBar1.Maximum = webLong;
-				progressBar1.Value = 0;
+				this.Invoke (new MethodInvoker (delegate {
+					label1.Text = "正在下载数据库资料...";
+					this.Text = label1.Text;
+					progressBar1.Maximum = webLong;
+					progressBar1.Value = 0;
+				}));
 				IfDown = true;
 				wget.DownloadFile ("http://www.dataupdate.example/DownLoad/Data.exe", DataFileName);
 				wget.DownloadFile ("http://www.dataupdate.example/html/img/DataVer.dll", Application.StartupPath + "\\html\\img\\DataVer.dll");
 				IfDown = false;
-				label1.Text = "下载完成!";
-				progressBar1.Value=0;
+				this.Invoke (new MethodInvoker (delegate {
+					label1.Text = "下载完成!";
+					progressBar1.Value=0;
+				}));
 				FrmMain.IfDataDown = false;
 				if (MessageBox.Show ("下载完成,现在就开始升级吗？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes) {
-					label1.Text="正在更新数据库资料！";
+					this.Invoke (new MethodInvoker (delegate { label1.Text="正在更新数据库资料！"; }));
 					Process p=new Process();
 					p.StartInfo.FileName = DataFileName;
 					if (Data.conn.State == ConnectionState.Open) {
@@ -229,10 +234,10 @@ namespace SolvaNix
 				}
 			}catch{
 				MessageBox.Show ("网络连接失败或已取消下载！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-				this.Close();
+				if (this.IsHandleCreated) this.BeginInvoke (new MethodInvoker (this.Close));
 			}
 			finally{
-				this.Close();
+				if (this.IsHandleCreated) this.BeginInvoke (new MethodInvoker (this.Close));
 			}
 		}
 
