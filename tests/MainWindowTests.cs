@@ -21,27 +21,33 @@ public class MainWindowTests
 		using (Down down = new Down())
 		{
 			Assert.Equal("准备下载最新版本...", down.Text);
-			Thread changedOn = null;
-			down.TextChanged += delegate { changedOn = Thread.CurrentThread; };
-			down.Show();
-			for (int i = 0; i < 100 && Application.OpenForms.Count < 2; i++)
+			try
 			{
-				Application.DoEvents();
-				Thread.Sleep(100);
+				Thread changedOn = null;
+				down.TextChanged += delegate { changedOn = Thread.CurrentThread; };
+				down.Show();
+				for (int i = 0; i < 100 && Application.OpenForms.Count < 2; i++)
+				{
+					Application.DoEvents();
+					Thread.Sleep(100);
+				}
+				Assert.Equal("正在下载数据库资料...", down.Text);
+				Assert.Same(Thread.CurrentThread, changedOn);
+				Form box = Application.OpenForms.Cast<Form>().Single(f => f != down);
+				box.Invoke(new MethodInvoker(box.Close));
+				for (int i = 0; i < 100 && !down.IsDisposed; i++)
+				{
+					Application.DoEvents();
+					Thread.Sleep(100);
+				}
+				Assert.True(down.IsDisposed);
 			}
-			Assert.Equal("正在下载数据库资料...", down.Text);
-			Assert.Same(Thread.CurrentThread, changedOn);
-			Form box = Application.OpenForms.Cast<Form>().Single(f => f != down);
-			box.Invoke(new MethodInvoker(box.Close));
-			for (int i = 0; i < 100 && !down.IsDisposed; i++)
+			finally
 			{
-				Application.DoEvents();
-				Thread.Sleep(100);
-			}
-			Assert.True(down.IsDisposed);
-			foreach (string file in new[] { "\\Data.exe", "\\html\\kb.txt", "\\html\\img\\DataVer.dll" })
-			{
-				File.Delete(Application.StartupPath + file);
+				foreach (string file in new[] { "\\Data.exe", "\\html\\kb.txt", "\\html\\img\\DataVer.dll" })
+				{
+					File.Delete(Application.StartupPath + file);
+				}
 			}
 		}
 	}
