@@ -49,7 +49,7 @@ namespace SolvaNix
 		private System.Windows.Forms.Button button2;
 		private System.Windows.Forms.Timer timer1;
 		private System.ComponentModel.IContainer components;
-		private System.Threading.Thread Threading_1;
+		private System.Threading.Thread downThread;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Label label3;
 		private string DataFileName = Application.StartupPath + "\\Data.exe";
@@ -248,16 +248,16 @@ namespace SolvaNix
 
 		private void Down_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			if (Threading_1 != null) {
-				Threading_1.Abort();
+			if (downThread != null) {
+				downThread.Abort();
 			}
 		}
 
 		private void Down_Load(object sender, System.EventArgs e)
 		{
-			Threading_1 = new System.Threading.Thread(new ThreadStart(MyJoin));
-			Threading_1.IsBackground = true;
-			Threading_1.Start();
+			downThread = new System.Threading.Thread(new ThreadStart(MyJoin));
+			downThread.IsBackground = true;
+			downThread.Start();
 		}
 	}
 	#endregion
