@@ -176,13 +176,11 @@ namespace SolvaNix
 		{
 			if( IfDown == true ) 
 			{
-				string fname = Application.StartupPath + "\\Data.exe";
-				if( File.Exists(fname)==true) 
+				if( File.Exists(DataFileName)==true) 
 				{
 					try{
-						FileInfo fi = new FileInfo(fname);
-						long temp_dest = fi.Length/1024;//temp_dest是下载的字节数，除于1024是以Kb为单位
-						int downloadedKb = System.Convert.ToInt32(temp_dest);
+						FileInfo fi = new FileInfo(DataFileName);
+						int downloadedKb = System.Convert.ToInt32(fi.Length/1024);//除于1024是以Kb为单位
 						progressBar1.Value = downloadedKb;
 						label2.Text = "已下载" + downloadedKb.ToString()+"Kb";
 						label3.Text = "文件大小为"+webLong.ToString()+"Kb";
