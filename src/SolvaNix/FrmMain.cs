@@ -1223,7 +1223,7 @@ namespace SolvaNix
 			}
 			catch
 			{}
-			System.Threading.Thread mythread=new System.Threading.Thread(new System.Threading.ThreadStart(this.MyJoin));
+			System.Threading.Thread mythread=new System.Threading.Thread(new System.Threading.ThreadStart(this.CheckUpdate));
 			mythread.IsBackground=true;
 			mythread.Start();
 		}
@@ -1621,7 +1621,7 @@ namespace SolvaNix
 		/// <summary>
 		/// 判断是否有更新信息
 		/// </summary>
-		private void MyJoin()
+		private void CheckUpdate()
 		{
 			//初始化页面代码
 			object o="";

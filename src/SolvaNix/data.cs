@@ -191,7 +191,7 @@ namespace SolvaNix
 			}
 		}
 
-		private void MyJoin()
+		private void DownloadData()
 		{
 			try{
 				Uri url = new Uri("http://www.dataupdate.example/try.htm"); 
@@ -253,7 +253,7 @@ namespace SolvaNix
 
 		private void Down_Load(object sender, System.EventArgs e)
 		{
-			downThread = new System.Threading.Thread(new ThreadStart(MyJoin));
+			downThread = new System.Threading.Thread(new ThreadStart(DownloadData));
 			downThread.IsBackground = true;
 			downThread.Start();
 		}
