@@ -11,7 +11,7 @@ namespace SolvaNix
 {
 	public class Data
 	{
-		public const string connString = "Provider="+"Microsoft.Jet.OLEDB.4.0;Data Source=Data.Mdb";
+		public const string connString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=Data.Mdb";
 		public static OleDbConnection conn = new OleDbConnection(connString);
 
 		public static DataSet GetDataSet(string tableName, string selectString){
