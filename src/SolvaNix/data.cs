@@ -232,7 +232,6 @@ namespace SolvaNix
 				}
 			}catch{
 				MessageBox.Show ("网络连接失败或已取消下载！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-				if (this.IsHandleCreated) this.BeginInvoke (new MethodInvoker (this.Close));
 			}
 			finally{
 				if (this.IsHandleCreated) this.BeginInvoke (new MethodInvoker (this.Close));
